@@ -283,6 +283,16 @@ namespace IxroVan {
     }
 
     /// <summary>
+    /// The coclass interface that callers create with new GalbeTo(); the CoClass attribute makes
+    /// the runtime create GalbeToClass behind it.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("861E6A45-6746-48C2-BD52-209C87957ED0")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GalbeToClass))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface GalbeTo : _DGalbeTo, _DGalbeToEvents_Event {
+    }
+
+    /// <summary>
     /// This is the source interface the control raises events through. The host implements it, and
     /// its GUID must match the control's event interface for the connection to be made.
     /// </summary>
@@ -402,5 +412,51 @@ namespace IxroVan {
         void OnApply(
                      [MarshalAs(UnmanagedType.BStr)] string bsItemName, 
                      int lItemType);
+    }
+
+    /// <summary>
+    /// The .NET events of the control. Adding a handler makes the runtime create the provider that
+    /// ComEventInterface names, which connects a sink helper to the control's event interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DGalbeToEvents), typeof(_DGalbeToEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DGalbeToEvents_Event {
+        event _DGalbeToEvents_OnReleaseEventHandler OnRelease;
+
+        event _DGalbeToEvents_BeforeBatchChangeEventHandler BeforeBatchChange;
+
+        event _DGalbeToEvents_AfterBatchChangeEventHandler AfterBatchChange;
+
+        event _DGalbeToEvents_OnButtonClickedEventHandler OnButtonClicked;
+
+        event _DGalbeToEvents_OnStampActivateEventHandler OnStampActivate;
+
+        event _DGalbeToEvents_OnRouteEventHandler OnRoute;
+
+        event _DGalbeToEvents_OnStampAllowedEventHandler OnStampAllowed;
+
+        event _DGalbeToEvents_OnInactiveStampDblClickedEventHandler OnInactiveStampDblClicked;
+
+        event _DGalbeToEvents_AfterPageChangeEventHandler AfterPageChange;
+
+        event _DGalbeToEvents_RequestActivatingStampEventHandler RequestActivatingStamp;
+
+        event _DGalbeToEvents_OnInactiveStampClickedEventHandler OnInactiveStampClicked;
+
+        event _DGalbeToEvents_AfterPageCntChangedEventHandler AfterPageCntChanged;
+
+        event _DGalbeToEvents_BeforePageMovedEventHandler BeforePageMoved;
+
+        event _DGalbeToEvents_AfterPageMovedEventHandler AfterPageMoved;
+
+        event _DGalbeToEvents_AfterBatchStatusChangedEventHandler AfterBatchStatusChanged;
+
+        event _DGalbeToEvents_AfterBatchNameChangedEventHandler AfterBatchNameChanged;
+
+        event _DGalbeToEvents_AfterPageViewChangeEventHandler AfterPageViewChange;
+
+        event _DGalbeToEvents_OnSelChangedEventHandler OnSelChanged;
+
+        event _DGalbeToEvents_OnApplyEventHandler OnApply;
     }
 }

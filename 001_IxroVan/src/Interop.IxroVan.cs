@@ -233,5 +233,47 @@ namespace IxroVan
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-552)]
         public virtual extern void AboutBox();
+        
+        /// <summary>
+        /// The control's events. The runtime supplies their add and remove through the event
+        /// provider that _DGalbeToEvents_Event names.
+        /// </summary>
+        public virtual extern event _DGalbeToEvents_OnReleaseEventHandler OnRelease;
+        
+        public virtual extern event _DGalbeToEvents_BeforeBatchChangeEventHandler BeforeBatchChange;
+        
+        public virtual extern event _DGalbeToEvents_AfterBatchChangeEventHandler AfterBatchChange;
+        
+        public virtual extern event _DGalbeToEvents_OnButtonClickedEventHandler OnButtonClicked;
+        
+        public virtual extern event _DGalbeToEvents_OnStampActivateEventHandler OnStampActivate;
+        
+        public virtual extern event _DGalbeToEvents_OnRouteEventHandler OnRoute;
+        
+        public virtual extern event _DGalbeToEvents_OnStampAllowedEventHandler OnStampAllowed;
+        
+        public virtual extern event _DGalbeToEvents_OnInactiveStampDblClickedEventHandler OnInactiveStampDblClicked;
+        
+        public virtual extern event _DGalbeToEvents_AfterPageChangeEventHandler AfterPageChange;
+        
+        public virtual extern event _DGalbeToEvents_RequestActivatingStampEventHandler RequestActivatingStamp;
+        
+        public virtual extern event _DGalbeToEvents_OnInactiveStampClickedEventHandler OnInactiveStampClicked;
+        
+        public virtual extern event _DGalbeToEvents_AfterPageCntChangedEventHandler AfterPageCntChanged;
+        
+        public virtual extern event _DGalbeToEvents_BeforePageMovedEventHandler BeforePageMoved;
+        
+        public virtual extern event _DGalbeToEvents_AfterPageMovedEventHandler AfterPageMoved;
+        
+        public virtual extern event _DGalbeToEvents_AfterBatchStatusChangedEventHandler AfterBatchStatusChanged;
+        
+        public virtual extern event _DGalbeToEvents_AfterBatchNameChangedEventHandler AfterBatchNameChanged;
+        
+        public virtual extern event _DGalbeToEvents_AfterPageViewChangeEventHandler AfterPageViewChange;
+        
+        public virtual extern event _DGalbeToEvents_OnSelChangedEventHandler OnSelChanged;
+        
+        public virtual extern event _DGalbeToEvents_OnApplyEventHandler OnApply;
     }
 }

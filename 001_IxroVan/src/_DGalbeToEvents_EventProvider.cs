@@ -1263,5 +1263,183 @@ namespace IxroVan {
             // Without this call, the finalizer would run a second time after the cleanup above.
             System.GC.SuppressFinalize(this);
         }
+        /// <summary>
+        /// The cleanup that Dispose runs: under the same lock as add and remove, unadvises every
+        /// listed helper by its cookie, releases the connection point and clears both fields, so a
+        /// later add starts over through Init. It is a plain method, as C# refuses a call to a
+        /// destructor.
+        /// </summary>
+        private void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (_DGalbeToEvents_SinkHelper tmpSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        /// <summary>
+        /// The interface's events, each handed to the add_ and remove_ method of its name. C#
+        /// reserves those accessor names, so the events are explicit interface members.
+        /// </summary>
+        event _DGalbeToEvents_OnReleaseEventHandler _DGalbeToEvents_Event.OnRelease {
+            add {
+                this.add_OnRelease(value);
+            }
+            remove {
+                this.remove_OnRelease(value);
+            }
+        }
+        event _DGalbeToEvents_BeforeBatchChangeEventHandler _DGalbeToEvents_Event.BeforeBatchChange {
+            add {
+                this.add_BeforeBatchChange(value);
+            }
+            remove {
+                this.remove_BeforeBatchChange(value);
+            }
+        }
+        event _DGalbeToEvents_AfterBatchChangeEventHandler _DGalbeToEvents_Event.AfterBatchChange {
+            add {
+                this.add_AfterBatchChange(value);
+            }
+            remove {
+                this.remove_AfterBatchChange(value);
+            }
+        }
+        event _DGalbeToEvents_OnButtonClickedEventHandler _DGalbeToEvents_Event.OnButtonClicked {
+            add {
+                this.add_OnButtonClicked(value);
+            }
+            remove {
+                this.remove_OnButtonClicked(value);
+            }
+        }
+        event _DGalbeToEvents_OnStampActivateEventHandler _DGalbeToEvents_Event.OnStampActivate {
+            add {
+                this.add_OnStampActivate(value);
+            }
+            remove {
+                this.remove_OnStampActivate(value);
+            }
+        }
+        event _DGalbeToEvents_OnRouteEventHandler _DGalbeToEvents_Event.OnRoute {
+            add {
+                this.add_OnRoute(value);
+            }
+            remove {
+                this.remove_OnRoute(value);
+            }
+        }
+        event _DGalbeToEvents_OnStampAllowedEventHandler _DGalbeToEvents_Event.OnStampAllowed {
+            add {
+                this.add_OnStampAllowed(value);
+            }
+            remove {
+                this.remove_OnStampAllowed(value);
+            }
+        }
+        event _DGalbeToEvents_OnInactiveStampDblClickedEventHandler _DGalbeToEvents_Event.OnInactiveStampDblClicked {
+            add {
+                this.add_OnInactiveStampDblClicked(value);
+            }
+            remove {
+                this.remove_OnInactiveStampDblClicked(value);
+            }
+        }
+        event _DGalbeToEvents_AfterPageChangeEventHandler _DGalbeToEvents_Event.AfterPageChange {
+            add {
+                this.add_AfterPageChange(value);
+            }
+            remove {
+                this.remove_AfterPageChange(value);
+            }
+        }
+        event _DGalbeToEvents_RequestActivatingStampEventHandler _DGalbeToEvents_Event.RequestActivatingStamp {
+            add {
+                this.add_RequestActivatingStamp(value);
+            }
+            remove {
+                this.remove_RequestActivatingStamp(value);
+            }
+        }
+        event _DGalbeToEvents_OnInactiveStampClickedEventHandler _DGalbeToEvents_Event.OnInactiveStampClicked {
+            add {
+                this.add_OnInactiveStampClicked(value);
+            }
+            remove {
+                this.remove_OnInactiveStampClicked(value);
+            }
+        }
+        event _DGalbeToEvents_AfterPageCntChangedEventHandler _DGalbeToEvents_Event.AfterPageCntChanged {
+            add {
+                this.add_AfterPageCntChanged(value);
+            }
+            remove {
+                this.remove_AfterPageCntChanged(value);
+            }
+        }
+        event _DGalbeToEvents_BeforePageMovedEventHandler _DGalbeToEvents_Event.BeforePageMoved {
+            add {
+                this.add_BeforePageMoved(value);
+            }
+            remove {
+                this.remove_BeforePageMoved(value);
+            }
+        }
+        event _DGalbeToEvents_AfterPageMovedEventHandler _DGalbeToEvents_Event.AfterPageMoved {
+            add {
+                this.add_AfterPageMoved(value);
+            }
+            remove {
+                this.remove_AfterPageMoved(value);
+            }
+        }
+        event _DGalbeToEvents_AfterBatchStatusChangedEventHandler _DGalbeToEvents_Event.AfterBatchStatusChanged {
+            add {
+                this.add_AfterBatchStatusChanged(value);
+            }
+            remove {
+                this.remove_AfterBatchStatusChanged(value);
+            }
+        }
+        event _DGalbeToEvents_AfterBatchNameChangedEventHandler _DGalbeToEvents_Event.AfterBatchNameChanged {
+            add {
+                this.add_AfterBatchNameChanged(value);
+            }
+            remove {
+                this.remove_AfterBatchNameChanged(value);
+            }
+        }
+        event _DGalbeToEvents_AfterPageViewChangeEventHandler _DGalbeToEvents_Event.AfterPageViewChange {
+            add {
+                this.add_AfterPageViewChange(value);
+            }
+            remove {
+                this.remove_AfterPageViewChange(value);
+            }
+        }
+        event _DGalbeToEvents_OnSelChangedEventHandler _DGalbeToEvents_Event.OnSelChanged {
+            add {
+                this.add_OnSelChanged(value);
+            }
+            remove {
+                this.remove_OnSelChanged(value);
+            }
+        }
+        event _DGalbeToEvents_OnApplyEventHandler _DGalbeToEvents_Event.OnApply {
+            add {
+                this.add_OnApply(value);
+            }
+            remove {
+                this.remove_OnApply(value);
+            }
+        }
     }
 }

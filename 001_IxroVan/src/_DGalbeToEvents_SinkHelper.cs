@@ -14,8 +14,8 @@ namespace IxroVan
     {
 
         /// <summary>
-        /// One public delegate field per event. A null field means the event is ignored, and any
-        /// ref result keeps its incoming value.
+        /// One public delegate field per event. A null field means the event is ignored: a ref
+        /// result keeps its incoming value, and an out result comes back null.
         /// </summary>
         public _DGalbeToEvents_OnReleaseEventHandler m_OnReleaseDelegate;
 
@@ -61,23 +61,23 @@ namespace IxroVan
         /// </summary>
         public int m_dwCookie;
 
-        public void OnRelease(ref object lBatchID)
+        public void OnRelease(out object lBatchID)
         {
             // The delegate is read twice, once for the check and once for the call. If another
             // thread clears it between the two, the call fails with a NullReferenceException.
             if ((m_OnReleaseDelegate != null))
             {
                 // The handler receives lBatchID as out, so it must assign a value, and whatever it
-                // assigns replaces the one the component passed in. Without a handler, the
-                // component's value comes back unchanged.
+                // assigns is what the component gets. Without a handler, it gets null.
                 m_OnReleaseDelegate(out lBatchID);
                 return;
             }
+            lBatchID = null;
         }
 
-        public void BeforeBatchChange(string pStartBatchName, int lStartBatchID, int lStartPgNum, ref object pbRetVal)
+        public void BeforeBatchChange(string pStartBatchName, int lStartBatchID, int lStartPgNum, out object pbRetVal)
         {
-            // With no handler, pbRetVal keeps the value the component passed in.
+            // With no handler, pbRetVal comes back null.
             if ((m_BeforeBatchChangeDelegate != null))
             {
                 // pbRetVal is passed as out, so the component's incoming value is not visible to
@@ -85,6 +85,7 @@ namespace IxroVan
                 m_BeforeBatchChangeDelegate(pStartBatchName, lStartBatchID, lStartPgNum, out pbRetVal);
                 return;
             }
+            pbRetVal = null;
         }
 
         public void AfterBatchChange(string pStartBatchName, int lStartBatchID, string pEndBatchName)
@@ -106,10 +107,10 @@ namespace IxroVan
         }
 
         /// <summary>
-        /// Same null-check dispatch as the other events. pbRetVal is returned to the component only
-        /// if a handler is set.
+        /// Same null-check dispatch as the other events. pbRetVal carries a handler's value back to
+        /// the component, and null if no handler is set.
         /// </summary>
-        public void OnStampActivate(string pStampName, int lGroupID, int lStampType, ref object pbRetVal)
+        public void OnStampActivate(string pStampName, int lGroupID, int lStampType, out object pbRetVal)
         {
             if ((m_OnStampActivateDelegate != null))
             {
@@ -118,12 +119,13 @@ namespace IxroVan
                 m_OnStampActivateDelegate(pStampName, lGroupID, lStampType, out pbRetVal);
                 return;
             }
+            pbRetVal = null;
         }
 
         /// <summary>
-        /// With no handler, pbRetVal is left as received.
+        /// With no handler, pbRetVal comes back null.
         /// </summary>
-        public void OnRoute(ref object pbRetVal)
+        public void OnRoute(out object pbRetVal)
         {
             if ((m_OnRouteDelegate != null))
             {
@@ -132,6 +134,7 @@ namespace IxroVan
                 m_OnRouteDelegate(out pbRetVal);
                 return;
             }
+            pbRetVal = null;
         }
 
         public void OnStampAllowed(int mask)
