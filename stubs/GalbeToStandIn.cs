@@ -131,6 +131,12 @@ namespace Stubs
             return null;
         }
 
+        private int WithBatch(string database, int id, Func<Batch, common_retcode_val> work)
+        {
+            Batch batch = Find(database, id);
+            return Code(batch == null ? common_retcode_val.cmd_rec_not_found_v : work(batch));
+        }
+
         private Batch Active
         {
             get { return Find(ActiveDatabase, ActiveBatchID); }
@@ -270,13 +276,11 @@ namespace Stubs
 
         public int SetStamp(string bsDBName, int lDocID, int lStampType, int lTransparent, object vbaStampBitmap, object vbaStampData)
         {
-            Batch batch = Find(bsDBName, lDocID);
-            if (batch == null)
+            return WithBatch(bsDBName, lDocID, batch =>
             {
-                return Code(common_retcode_val.cmd_rec_not_found_v);
-            }
-            batch.Stamps[lStampType] = new Stamp { Bitmap = vbaStampBitmap, Data = vbaStampData, Transparent = lTransparent };
-            return Code(common_retcode_val.cmd_success_v);
+                batch.Stamps[lStampType] = new Stamp { Bitmap = vbaStampBitmap, Data = vbaStampData, Transparent = lTransparent };
+                return common_retcode_val.cmd_success_v;
+            });
         }
 
         public int ShowButton(int lButtonID, int lShow)
@@ -353,16 +357,14 @@ namespace Stubs
 
         public int SetBatchSecurityRole(string bsDBName, int lBatchID, string bsRoleName)
         {
-            Batch batch = Find(bsDBName, lBatchID);
-            if (batch == null)
+            return WithBatch(bsDBName, lBatchID, batch =>
             {
-                return Code(common_retcode_val.cmd_rec_not_found_v);
-            }
-            if (!batch.Roles.Contains(bsRoleName))
-            {
-                batch.Roles.Add(bsRoleName);
-            }
-            return Code(common_retcode_val.cmd_success_v);
+                if (!batch.Roles.Contains(bsRoleName))
+                {
+                    batch.Roles.Add(bsRoleName);
+                }
+                return common_retcode_val.cmd_success_v;
+            });
         }
 
         public int SetApplicationIcon(int hIcon, int lIconSize)
@@ -393,13 +395,11 @@ namespace Stubs
 
         public int ClearBatchIndex(string bsDBName, int lBatchID, string bsIndexName, object vIndexValue)
         {
-            Batch batch = Find(bsDBName, lBatchID);
-            if (batch == null)
+            return WithBatch(bsDBName, lBatchID, batch =>
             {
-                return Code(common_retcode_val.cmd_rec_not_found_v);
-            }
-            batch.Indexes.RemoveAll(pair => pair.Key == bsIndexName);
-            return Code(common_retcode_val.cmd_success_v);
+                batch.Indexes.RemoveAll(pair => pair.Key == bsIndexName);
+                return common_retcode_val.cmd_success_v;
+            });
         }
 
         public int JumpToLogicalPage(int lPageNum)
@@ -441,25 +441,21 @@ namespace Stubs
 
         public int SetBatchName(string bsDBName, int lBatchID, string bsBatchName)
         {
-            Batch batch = Find(bsDBName, lBatchID);
-            if (batch == null)
+            return WithBatch(bsDBName, lBatchID, batch =>
             {
-                return Code(common_retcode_val.cmd_rec_not_found_v);
-            }
-            batch.Name = bsBatchName;
-            Raise(sink => sink.AfterBatchNameChanged(bsDBName, lBatchID));
-            return Code(common_retcode_val.cmd_success_v);
+                batch.Name = bsBatchName;
+                Raise(sink => sink.AfterBatchNameChanged(bsDBName, lBatchID));
+                return common_retcode_val.cmd_success_v;
+            });
         }
 
         public int ClearBatchSecurityRole(string bsDBName, int lBatchID, string bsRoleName)
         {
-            Batch batch = Find(bsDBName, lBatchID);
-            if (batch == null)
+            return WithBatch(bsDBName, lBatchID, batch =>
             {
-                return Code(common_retcode_val.cmd_rec_not_found_v);
-            }
-            batch.Roles.Remove(bsRoleName);
-            return Code(common_retcode_val.cmd_success_v);
+                batch.Roles.Remove(bsRoleName);
+                return common_retcode_val.cmd_success_v;
+            });
         }
 
         public int GetBatchName(ref object pvbsBatchName)
@@ -475,46 +471,40 @@ namespace Stubs
 
         public int JumpToBatch(string bsDBName, int lBatchID)
         {
-            Batch batch = Find(bsDBName, lBatchID);
-            if (batch == null)
+            return WithBatch(bsDBName, lBatchID, batch =>
             {
-                return Code(common_retcode_val.cmd_rec_not_found_v);
-            }
-            if (Canceled(sink => { object code; sink.BeforeBatchChange(bsDBName, lBatchID, 1, out code); return code; }))
-            {
-                return Code(common_retcode_val.cmd_canceled_v);
-            }
-            ActiveDatabase = bsDBName;
-            ActiveBatchID = lBatchID;
-            CurrentPage = 1;
-            Raise(sink => sink.AfterBatchChange(bsDBName, lBatchID, batch.Queue));
-            return Code(common_retcode_val.cmd_success_v);
+                if (Canceled(sink => { object code; sink.BeforeBatchChange(bsDBName, lBatchID, 1, out code); return code; }))
+                {
+                    return common_retcode_val.cmd_canceled_v;
+                }
+                ActiveDatabase = bsDBName;
+                ActiveBatchID = lBatchID;
+                CurrentPage = 1;
+                Raise(sink => sink.AfterBatchChange(bsDBName, lBatchID, batch.Queue));
+                return common_retcode_val.cmd_success_v;
+            });
         }
 
         public int AcquireBatchLock(string bsDBName, int lBatchID, int lLockType, int lTimeOut)
         {
-            Batch batch = Find(bsDBName, lBatchID);
-            if (batch == null)
+            return WithBatch(bsDBName, lBatchID, batch =>
             {
-                return Code(common_retcode_val.cmd_rec_not_found_v);
-            }
-            if (batch.Locked)
-            {
-                return Code(common_retcode_val.cmd_access_denied_v);
-            }
-            batch.Locked = true;
-            return Code(common_retcode_val.cmd_success_v);
+                if (batch.Locked)
+                {
+                    return common_retcode_val.cmd_access_denied_v;
+                }
+                batch.Locked = true;
+                return common_retcode_val.cmd_success_v;
+            });
         }
 
         public int ReleaseBatchLock(string bsDBName, int lBatchID)
         {
-            Batch batch = Find(bsDBName, lBatchID);
-            if (batch == null)
+            return WithBatch(bsDBName, lBatchID, batch =>
             {
-                return Code(common_retcode_val.cmd_rec_not_found_v);
-            }
-            batch.Locked = false;
-            return Code(common_retcode_val.cmd_success_v);
+                batch.Locked = false;
+                return common_retcode_val.cmd_success_v;
+            });
         }
 
         public int GetCurrBatchPageCnt(ref object pvlPageCnt)
@@ -546,13 +536,11 @@ namespace Stubs
 
         public int SetMetaData(string bsDBName, int lBatchID, string bsMetaData)
         {
-            Batch batch = Find(bsDBName, lBatchID);
-            if (batch == null)
+            return WithBatch(bsDBName, lBatchID, batch =>
             {
-                return Code(common_retcode_val.cmd_rec_not_found_v);
-            }
-            batch.MetaData = bsMetaData;
-            return Code(common_retcode_val.cmd_success_v);
+                batch.MetaData = bsMetaData;
+                return common_retcode_val.cmd_success_v;
+            });
         }
 
         public int SetStampWithFile(string bsDBName, int lBatchID, int lStampType, int lTransparent, string bsFileName, string bsData)
