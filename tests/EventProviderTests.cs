@@ -80,7 +80,7 @@ namespace Tests
         }
 
         [Fact]
-        public void RemoveTakesFirstMatchAndNullTakesFirstOfItsKind()
+        public void RemoveTakesFirstMatchAndNullTakesNone()
         {
             _DGalbeToEvents_OnButtonClickedEventHandler first = button => calls.Add("first");
             _DGalbeToEvents_OnButtonClickedEventHandler second = button => calls.Add("second");
@@ -94,7 +94,7 @@ namespace Tests
             calls.Clear();
             events.OnButtonClicked -= null;
             Click(1);
-            Assert.Equal(new[] { "first" }, calls);
+            Assert.Equal(new[] { "second", "first" }, calls);
         }
 
         [Fact]

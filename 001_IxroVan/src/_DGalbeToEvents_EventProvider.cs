@@ -85,8 +85,8 @@ namespace IxroVan {
         }
         /// <summary>
         /// Detaches at most one OnRelease subscription per call: the first listed helper whose
-        /// OnRelease delegate equals handler, or, when handler is null, the first helper with any
-        /// OnRelease delegate. For example, with the list [h1 OnRelease=A, h2 OnRoute=B, h3
+        /// OnRelease delegate equals handler; a null handler matches none.
+        /// For example, with the list [h1 OnRelease=A, h2 OnRoute=B, h3
         /// OnRelease=A], calling remove_OnRelease(A) gives cnt 3; index 0 matches, so h1 is removed
         /// and unadvised, and because cnt &gt; 1 the loop stops with h3 still subscribed.
         /// </summary>
@@ -110,8 +110,7 @@ namespace IxroVan {
                             // helper that was added with a null handler fails the first test and
                             // is never matched here.
                             if (((tmpSinkHelper.m_OnReleaseDelegate != null) 
-                                        && ((tmpSinkHelper.m_OnReleaseDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_OnReleaseDelegate.Equals(handler) == true))) {
                                 // The entry leaves the list before Unadvise runs, so if Unadvise
                                 // throws the helper is already gone and the lock is still released
                                 // by finally.
@@ -171,8 +170,7 @@ namespace IxroVan {
             }
         }
         /// <summary>
-        /// Removes the first helper whose BeforeBatchChange delegate equals handler; a null handler
-        /// takes the first helper that carries any BeforeBatchChange delegate.
+        /// Removes the first helper whose BeforeBatchChange delegate equals handler.
         /// </summary>
         public void remove_BeforeBatchChange(_DGalbeToEvents_BeforeBatchChangeEventHandler handler) {
             System.Threading.Monitor.Enter(this);
@@ -184,8 +182,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_BeforeBatchChangeDelegate != null) 
-                                        && ((tmpSinkHelper.m_BeforeBatchChangeDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_BeforeBatchChangeDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 // The cookie saved by add_BeforeBatchChange identifies which
                                 // connection the source drops.
@@ -247,8 +244,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_AfterBatchChangeDelegate != null) 
-                                        && ((tmpSinkHelper.m_AfterBatchChangeDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_AfterBatchChangeDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -307,12 +303,8 @@ namespace IxroVan {
                     if ((0 < cnt)) {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
-                            // With a null handler, the Equals result does not matter, because the
-                            // null test alone admits any helper that has a non-null
-                            // OnButtonClicked delegate.
                             if (((tmpSinkHelper.m_OnButtonClickedDelegate != null) 
-                                        && ((tmpSinkHelper.m_OnButtonClickedDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_OnButtonClickedDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -369,8 +361,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_OnStampActivateDelegate != null) 
-                                        && ((tmpSinkHelper.m_OnStampActivateDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_OnStampActivateDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 // The cookie on the helper ties it to the connection that Advise
                                 // created for it in add_OnStampActivate.
@@ -431,8 +422,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_OnRouteDelegate != null) 
-                                        && ((tmpSinkHelper.m_OnRouteDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_OnRouteDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -492,8 +482,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_OnStampAllowedDelegate != null) 
-                                        && ((tmpSinkHelper.m_OnStampAllowedDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_OnStampAllowedDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -553,8 +542,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_OnInactiveStampDblClickedDelegate != null) 
-                                        && ((tmpSinkHelper.m_OnInactiveStampDblClickedDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_OnInactiveStampDblClickedDelegate.Equals(handler) == true))) {
                                 // The helper is taken out of the list before Unadvise; if Unadvise
                                 // throws, the entry is already gone and the exception leaves
                                 // through finally.
@@ -615,8 +603,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_AfterPageChangeDelegate != null) 
-                                        && ((tmpSinkHelper.m_AfterPageChangeDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_AfterPageChangeDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -662,8 +649,7 @@ namespace IxroVan {
             }
         }
         /// <summary>
-        /// Removes the first helper whose RequestActivatingStamp delegate equals handler; a null
-        /// handler removes the first one carrying any such delegate.
+        /// Removes the first helper whose RequestActivatingStamp delegate equals handler.
         /// </summary>
         public void remove_RequestActivatingStamp(_DGalbeToEvents_RequestActivatingStampEventHandler handler) {
             System.Threading.Monitor.Enter(this);
@@ -675,8 +661,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_RequestActivatingStampDelegate != null) 
-                                        && ((tmpSinkHelper.m_RequestActivatingStampDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_RequestActivatingStampDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -736,8 +721,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_OnInactiveStampClickedDelegate != null) 
-                                        && ((tmpSinkHelper.m_OnInactiveStampClickedDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_OnInactiveStampClickedDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 // Unadvise uses the cookie that was stored when this helper was
                                 // advised.
@@ -797,8 +781,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_AfterPageCntChangedDelegate != null) 
-                                        && ((tmpSinkHelper.m_AfterPageCntChangedDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_AfterPageCntChangedDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -845,8 +828,7 @@ namespace IxroVan {
             }
         }
         /// <summary>
-        /// Removes the first BeforePageMoved helper that matches handler, or the first with any
-        /// BeforePageMoved delegate when handler is null.
+        /// Removes the first BeforePageMoved helper that matches handler.
         /// </summary>
         public void remove_BeforePageMoved(_DGalbeToEvents_BeforePageMovedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
@@ -858,8 +840,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_BeforePageMovedDelegate != null) 
-                                        && ((tmpSinkHelper.m_BeforePageMovedDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_BeforePageMovedDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 // Other listed helpers still rely on the connection point, so only
@@ -918,8 +899,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_AfterPageMovedDelegate != null) 
-                                        && ((tmpSinkHelper.m_AfterPageMovedDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_AfterPageMovedDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -978,8 +958,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_AfterBatchStatusChangedDelegate != null) 
-                                        && ((tmpSinkHelper.m_AfterBatchStatusChangedDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_AfterBatchStatusChangedDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1039,8 +1018,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_AfterBatchNameChangedDelegate != null) 
-                                        && ((tmpSinkHelper.m_AfterBatchNameChangedDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_AfterBatchNameChangedDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 // When other entries remain, the loop stops here without touching
@@ -1086,8 +1064,7 @@ namespace IxroVan {
             }
         }
         /// <summary>
-        /// Removes the earliest AfterPageViewChange helper whose delegate equals handler, or the
-        /// earliest with any such delegate when handler is null.
+        /// Removes the earliest AfterPageViewChange helper whose delegate equals handler.
         /// </summary>
         public void remove_AfterPageViewChange(_DGalbeToEvents_AfterPageViewChangeEventHandler handler) {
             System.Threading.Monitor.Enter(this);
@@ -1099,8 +1076,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_AfterPageViewChangeDelegate != null) 
-                                        && ((tmpSinkHelper.m_AfterPageViewChangeDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_AfterPageViewChangeDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1160,8 +1136,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_OnSelChangedDelegate != null) 
-                                        && ((tmpSinkHelper.m_OnSelChangedDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_OnSelChangedDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 // Unadvising by cookie stops the source from calling this helper.
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -1218,8 +1193,7 @@ namespace IxroVan {
                         do {
                             _DGalbeToEvents_SinkHelper tmpSinkHelper = ((_DGalbeToEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((tmpSinkHelper.m_OnApplyDelegate != null) 
-                                        && ((tmpSinkHelper.m_OnApplyDelegate.Equals(handler) == true) 
-                                            || (handler == null)))) {
+                                        && (tmpSinkHelper.m_OnApplyDelegate.Equals(handler) == true))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
