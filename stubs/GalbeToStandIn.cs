@@ -142,6 +142,17 @@ namespace Stubs
             get { return Find(ActiveDatabase, ActiveBatchID); }
         }
 
+        private int FromActive(ref object result, Func<Batch, object> read)
+        {
+            Batch batch = Active;
+            if (batch == null)
+            {
+                return Code(common_retcode_val.cmd_not_allowed_v);
+            }
+            result = read(batch);
+            return Code(common_retcode_val.cmd_success_v);
+        }
+
         private static int Code(common_retcode_val code)
         {
             return (int)code;
@@ -431,12 +442,7 @@ namespace Stubs
 
         public int GetCurrLogicalPageNum(ref object pvlPageNum)
         {
-            if (Active == null)
-            {
-                return Code(common_retcode_val.cmd_not_allowed_v);
-            }
-            pvlPageNum = CurrentPage;
-            return Code(common_retcode_val.cmd_success_v);
+            return FromActive(ref pvlPageNum, batch => CurrentPage);
         }
 
         public int SetBatchName(string bsDBName, int lBatchID, string bsBatchName)
@@ -460,13 +466,7 @@ namespace Stubs
 
         public int GetBatchName(ref object pvbsBatchName)
         {
-            Batch batch = Active;
-            if (batch == null)
-            {
-                return Code(common_retcode_val.cmd_not_allowed_v);
-            }
-            pvbsBatchName = batch.Name;
-            return Code(common_retcode_val.cmd_success_v);
+            return FromActive(ref pvbsBatchName, batch => batch.Name);
         }
 
         public int JumpToBatch(string bsDBName, int lBatchID)
@@ -509,13 +509,7 @@ namespace Stubs
 
         public int GetCurrBatchPageCnt(ref object pvlPageCnt)
         {
-            Batch batch = Active;
-            if (batch == null)
-            {
-                return Code(common_retcode_val.cmd_not_allowed_v);
-            }
-            pvlPageCnt = batch.PageCount;
-            return Code(common_retcode_val.cmd_success_v);
+            return FromActive(ref pvlPageCnt, batch => batch.PageCount);
         }
 
         public int ClearMetaData(string bsDBName, int lBatchID)
