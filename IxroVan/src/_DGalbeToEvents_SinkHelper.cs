@@ -61,177 +61,177 @@ namespace IxroVan
         /// </summary>
         public int m_dwCookie;
 
-        public void OnRelease(out object lBatchID)
+        public void OnRelease(out object pvlRetCode)
         {
             // The delegate is read twice, once for the check and once for the call. If another
             // thread clears it between the two, the call fails with a NullReferenceException.
             if ((m_OnReleaseDelegate != null))
             {
-                // The handler receives lBatchID as out, so it must assign a value, and whatever it
+                // The handler receives pvlRetCode as out, so it must assign a value, and whatever it
                 // assigns is what the component gets. Without a handler, it gets null.
-                m_OnReleaseDelegate(out lBatchID);
+                m_OnReleaseDelegate(out pvlRetCode);
                 return;
             }
-            lBatchID = null;
+            pvlRetCode = null;
         }
 
-        public void BeforeBatchChange(string pStartBatchName, int lStartBatchID, int lStartPgNum, out object pbRetVal)
+        public void BeforeBatchChange(string bsDBName, int lBatchID, int lCancelable, out object pvlRetCode)
         {
-            // With no handler, pbRetVal comes back null.
+            // With no handler, pvlRetCode comes back null.
             if ((m_BeforeBatchChangeDelegate != null))
             {
-                // pbRetVal is passed as out, so the component's incoming value is not visible to
+                // pvlRetCode is passed as out, so the component's incoming value is not visible to
                 // the handler. The handler's answer is the only value returned to the component.
-                m_BeforeBatchChangeDelegate(pStartBatchName, lStartBatchID, lStartPgNum, out pbRetVal);
+                m_BeforeBatchChangeDelegate(bsDBName, lBatchID, lCancelable, out pvlRetCode);
                 return;
             }
-            pbRetVal = null;
+            pvlRetCode = null;
         }
 
-        public void AfterBatchChange(string pStartBatchName, int lStartBatchID, string pEndBatchName)
+        public void AfterBatchChange(string bsDBName, int lBatchID, string bsQueueName)
         {
             if ((m_AfterBatchChangeDelegate != null))
             {
-                m_AfterBatchChangeDelegate(pStartBatchName, lStartBatchID, pEndBatchName);
+                m_AfterBatchChangeDelegate(bsDBName, lBatchID, bsQueueName);
                 return;
             }
         }
 
-        public void OnButtonClicked(int buttonID)
+        public void OnButtonClicked(int lButtonID)
         {
             if ((m_OnButtonClickedDelegate != null))
             {
-                m_OnButtonClickedDelegate(buttonID);
+                m_OnButtonClickedDelegate(lButtonID);
                 return;
             }
         }
 
         /// <summary>
-        /// Same null-check dispatch as the other events. pbRetVal carries a handler's value back to
+        /// Same null-check dispatch as the other events. pvlRetCode carries a handler's value back to
         /// the component, and null if no handler is set.
         /// </summary>
-        public void OnStampActivate(string pStampName, int lGroupID, int lStampType, out object pbRetVal)
+        public void OnStampActivate(string bsDBName, int lBatchID, int lStampType, out object pvlRetCode)
         {
             if ((m_OnStampActivateDelegate != null))
             {
-                // The handler must assign pbRetVal through out, and that value goes back to the
+                // The handler must assign pvlRetCode through out, and that value goes back to the
                 // component as the result of stamp activation.
-                m_OnStampActivateDelegate(pStampName, lGroupID, lStampType, out pbRetVal);
+                m_OnStampActivateDelegate(bsDBName, lBatchID, lStampType, out pvlRetCode);
                 return;
             }
-            pbRetVal = null;
+            pvlRetCode = null;
         }
 
         /// <summary>
-        /// With no handler, pbRetVal comes back null.
+        /// With no handler, pvlRetCode comes back null.
         /// </summary>
-        public void OnRoute(out object pbRetVal)
+        public void OnRoute(out object pvlRetCode)
         {
             if ((m_OnRouteDelegate != null))
             {
-                // The handler must assign pbRetVal through out, and that value is returned to the
+                // The handler must assign pvlRetCode through out, and that value is returned to the
                 // component for the route event.
-                m_OnRouteDelegate(out pbRetVal);
+                m_OnRouteDelegate(out pvlRetCode);
                 return;
             }
-            pbRetVal = null;
+            pvlRetCode = null;
         }
 
-        public void OnStampAllowed(int mask)
+        public void OnStampAllowed(int lStampAllowed)
         {
             if ((m_OnStampAllowedDelegate != null))
             {
-                m_OnStampAllowedDelegate(mask);
+                m_OnStampAllowedDelegate(lStampAllowed);
                 return;
             }
         }
 
-        public void OnInactiveStampDblClicked(int lGroupID, ref object bRetVal)
+        public void OnInactiveStampDblClicked(int lStampType, ref object pvlRetCode)
         {
             if ((m_OnInactiveStampDblClickedDelegate != null))
             {
-                // This handler takes bRetVal by ref, unlike the out parameters used elsewhere. It
+                // This handler takes pvlRetCode by ref, unlike the out parameters used elsewhere. It
                 // can read the component's value and may leave it unchanged.
-                m_OnInactiveStampDblClickedDelegate(lGroupID, ref bRetVal);
+                m_OnInactiveStampDblClickedDelegate(lStampType, ref pvlRetCode);
                 return;
             }
         }
 
-        public void AfterPageChange(string bstrBatchName, int lBatchID, int lPrevPage, int lNewPage)
+        public void AfterPageChange(string bsDBName, int lBatchID, int lLogPageNum, int lDispPageNum)
         {
             if ((m_AfterPageChangeDelegate != null))
             {
-                m_AfterPageChangeDelegate(bstrBatchName, lBatchID, lPrevPage, lNewPage);
+                m_AfterPageChangeDelegate(bsDBName, lBatchID, lLogPageNum, lDispPageNum);
                 return;
             }
         }
 
         /// <summary>
-        /// The lgroupID name keeps its own casing as declared. It is forwarded unchanged.
+        /// lStampType is forwarded unchanged.
         /// </summary>
-        public void RequestActivatingStamp(int lgroupID, ref object pbRetVal)
+        public void RequestActivatingStamp(int lStampType, ref object pvlRetCode)
         {
             if ((m_RequestActivatingStampDelegate != null))
             {
-                // pbRetVal is passed by ref, so if the handler does not assign it, the component's
+                // pvlRetCode is passed by ref, so if the handler does not assign it, the component's
                 // original value is returned.
-                m_RequestActivatingStampDelegate(lgroupID, ref pbRetVal);
+                m_RequestActivatingStampDelegate(lStampType, ref pvlRetCode);
                 return;
             }
         }
 
-        public void OnInactiveStampClicked(int lGroupID, ref object bRetVal)
+        public void OnInactiveStampClicked(int lStampType, ref object pvlRetCode)
         {
             if ((m_OnInactiveStampClickedDelegate != null))
             {
-                // bRetVal is passed by ref, as in OnInactiveStampDblClicked, so it is returned
+                // pvlRetCode is passed by ref, as in OnInactiveStampDblClicked, so it is returned
                 // unchanged if the handler does not assign it.
-                m_OnInactiveStampClickedDelegate(lGroupID, ref bRetVal);
+                m_OnInactiveStampClickedDelegate(lStampType, ref pvlRetCode);
                 return;
             }
         }
 
-        public void AfterPageCntChanged(string bstrBatchName, int lBatchID, int lPgNum)
+        public void AfterPageCntChanged(string bsDBName, int lBatchID, int lPageCount)
         {
             if ((m_AfterPageCntChangedDelegate != null))
             {
-                m_AfterPageCntChangedDelegate(bstrBatchName, lBatchID, lPgNum);
+                m_AfterPageCntChangedDelegate(bsDBName, lBatchID, lPageCount);
                 return;
             }
         }
 
-        public void BeforePageMoved(string pBatchName, int lBatchID)
+        public void BeforePageMoved(string bsDBName, int lBatchID)
         {
             if ((m_BeforePageMovedDelegate != null))
             {
-                m_BeforePageMovedDelegate(pBatchName, lBatchID);
+                m_BeforePageMovedDelegate(bsDBName, lBatchID);
                 return;
             }
         }
 
-        public void AfterPageMoved(string pBatchName, int lBatchID)
+        public void AfterPageMoved(string bsDBName, int lBatchID)
         {
             if ((m_AfterPageMovedDelegate != null))
             {
-                m_AfterPageMovedDelegate(pBatchName, lBatchID);
+                m_AfterPageMovedDelegate(bsDBName, lBatchID);
                 return;
             }
         }
 
-        public void AfterBatchStatusChanged(string pBatchName, int lBatchID, int lNewStatus)
+        public void AfterBatchStatusChanged(string bsDBName, int lBatchID, int lBatchStatus)
         {
             if ((m_AfterBatchStatusChangedDelegate != null))
             {
-                m_AfterBatchStatusChangedDelegate(pBatchName, lBatchID, lNewStatus);
+                m_AfterBatchStatusChangedDelegate(bsDBName, lBatchID, lBatchStatus);
                 return;
             }
         }
 
-        public void AfterBatchNameChanged(string pNewBatchName, int lCurBatchID)
+        public void AfterBatchNameChanged(string bsDBName, int lBatchID)
         {
             if ((m_AfterBatchNameChangedDelegate != null))
             {
-                m_AfterBatchNameChangedDelegate(pNewBatchName, lCurBatchID);
+                m_AfterBatchNameChangedDelegate(bsDBName, lBatchID);
                 return;
             }
         }
@@ -239,29 +239,29 @@ namespace IxroVan
         /// <summary>
         /// Void event; there is nothing to return when no handler is set.
         /// </summary>
-        public void AfterPageViewChange(int lCurView)
+        public void AfterPageViewChange(int lPageView)
         {
             if ((m_AfterPageViewChangeDelegate != null))
             {
-                m_AfterPageViewChangeDelegate(lCurView);
+                m_AfterPageViewChangeDelegate(lPageView);
                 return;
             }
         }
 
-        public void OnSelChanged(int lNumAnnSels)
+        public void OnSelChanged(int lItem)
         {
             if ((m_OnSelChangedDelegate != null))
             {
-                m_OnSelChangedDelegate(lNumAnnSels);
+                m_OnSelChangedDelegate(lItem);
                 return;
             }
         }
 
-        public void OnApply(string pBatchName, int batchId)
+        public void OnApply(string bsItemName, int lItemType)
         {
             if ((m_OnApplyDelegate != null))
             {
-                m_OnApplyDelegate(pBatchName, batchId);
+                m_OnApplyDelegate(bsItemName, lItemType);
                 return;
             }
         }
