@@ -40,7 +40,7 @@ namespace IxroVan {
             // A failed lookup throws. Both fields are assigned only after this call, so on failure
             // they keep their old values and the calling add passes the exception on.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmpConnectionPoint;
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // The only paths that reach Init have already left the list null, either at
             // construction or at the last removal, so replacing it here drops no listed helper.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -63,14 +63,12 @@ namespace IxroVan {
                 // The connection point calls back into this helper. Only its OnRelease delegate
                 // field is set below, so the helper's other delegate fields stay null.
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
                 // Advise registers the helper with the event source and returns a cookie that
                 // identifies this one connection. If Advise throws, the helper is never stored,
                 // and the finally block still releases the lock.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                 // The cookie is the only key Unadvise accepts, so it is kept on the helper that
                 // the remove methods later find in the list.
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // The handler is assigned after Advise, so an event raised between the two lines
                 // finds this field still null.
                 tmpSinkHelper.m_OnReleaseDelegate = handler;
@@ -157,9 +155,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // Only the BeforeBatchChange delegate field is assigned, and
                 // remove_BeforeBatchChange searches on exactly this field.
                 tmpSinkHelper.m_BeforeBatchChangeDelegate = handler;
@@ -218,10 +214,8 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
                 // remove_AfterBatchChange later passes the cookie returned here to Unadvise.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_AfterBatchChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -278,9 +272,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // Only this field ties the helper to OnButtonClicked; remove_OnButtonClicked looks
                 // at nothing else when matching.
                 tmpSinkHelper.m_OnButtonClickedDelegate = handler;
@@ -336,11 +328,9 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
                 // If Advise fails, the exception leaves through the finally block before anything
                 // is appended, so the list never holds a helper without a cookie.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnStampActivateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -395,9 +385,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // A helper carries one handler for one event kind; an OnRoute subscription never
                 // shares a helper with another subscription.
                 tmpSinkHelper.m_OnRouteDelegate = handler;
@@ -456,9 +444,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // The OnStampAllowed field is the one remove_OnStampAllowed tests, so a helper's
                 // event kind is fixed at this assignment.
                 tmpSinkHelper.m_OnStampAllowedDelegate = handler;
@@ -516,9 +502,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // Only this delegate field is filled, so remove_OnInactiveStampDblClicked is the
                 // only remove method that can match this helper.
                 tmpSinkHelper.m_OnInactiveStampDblClickedDelegate = handler;
@@ -577,9 +561,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // This is the delegate that remove_AfterPageChange compares against when
                 // detaching.
                 tmpSinkHelper.m_AfterPageChangeDelegate = handler;
@@ -636,11 +618,9 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
                 // Every add opens a separate connection on the same connection point, so the
                 // source holds one connection per listed helper.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_RequestActivatingStampDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -695,9 +675,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // remove_OnInactiveStampClicked matches on this field, so a helper stored with a
                 // null handler here is never detached by that method.
                 tmpSinkHelper.m_OnInactiveStampClickedDelegate = handler;
@@ -755,9 +733,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // Only the AfterPageCntChanged delegate field is set on this helper.
                 tmpSinkHelper.m_AfterPageCntChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -815,9 +791,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // The handler is stored only after Advise returns, so the delegate field is
                 // briefly null on an already advised helper.
                 tmpSinkHelper.m_BeforePageMovedDelegate = handler;
@@ -874,9 +848,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // Only this field identifies the helper as an AfterPageMoved subscription.
                 tmpSinkHelper.m_AfterPageMovedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -932,9 +904,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // remove_AfterBatchStatusChanged compares against this field, using delegate
                 // equality.
                 tmpSinkHelper.m_AfterBatchStatusChangedDelegate = handler;
@@ -993,9 +963,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // Only the AfterBatchNameChanged delegate field is assigned on this helper.
                 tmpSinkHelper.m_AfterBatchNameChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -1052,9 +1020,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // remove_AfterPageViewChange looks for this delegate when detaching.
                 tmpSinkHelper.m_AfterPageViewChangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
@@ -1110,9 +1076,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // Only the OnSelChanged field is set, so this helper matches only in
                 // remove_OnSelChanged.
                 tmpSinkHelper.m_OnSelChangedDelegate = handler;
@@ -1168,9 +1132,7 @@ namespace IxroVan {
                     this.Init();
                 }
                 _DGalbeToEvents_SinkHelper tmpSinkHelper = new _DGalbeToEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // remove_OnApply matches on this delegate, using delegate equality.
                 tmpSinkHelper.m_OnApplyDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
