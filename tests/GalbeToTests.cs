@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Each job through new GalbeTo(), with the stand-in registered as the control behind it.
+    /// Each use of the control through new GalbeTo(), with the stand-in registered as the control behind it.
     /// </summary>
     public class GalbeToTests
     {
